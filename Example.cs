@@ -1,4 +1,4 @@
-#:project 001_AutoIT3CSharpDll
+#:project AutoIT3CSharpDll
 using AutoIT3CSharpDll;
 
 int a = int.Parse(args[0]), b = int.Parse(args[1]);
